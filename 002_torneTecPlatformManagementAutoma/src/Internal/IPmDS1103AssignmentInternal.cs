@@ -1,0 +1,31 @@
+/*
+ * Defines the internal IPmDS1103Assignment contract on top of IPmAssignmentBase. It holds
+ * read-write port address, board name, serial number, connection type and net client, and
+ * ComVisible(false) hides it from COM type export.
+ */
+namespace torneTec.PlatformManagement.Automation.Internal
+{
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+    using torneTec.Common.Types;
+    using torneTec.Common.Types.Automation;
+    using torneTec.Common.Types.InterfaceGenerator;
+
+    [Description("IPmDS1103AssignmentInternal Interface")]
+    [InterfaceDeclaration("torneTec.PlatformManagement.Automation", "IPmDS1103Assignment", ComInterfaceType.InterfaceIsIDispatch)]
+    [InterfaceAccess(AccessMemberType.Undefined, "torneTec.PlatformManagement.Automation.ConfigurationAllowed")]
+    [ComVisible(false)]
+    [BaseInterfaces("IPmAssignmentBase")]
+    public interface IPmDS1103AssignmentInternal
+    {
+        int PortAddress { get; set; }
+        string BoardName { get; set; }
+        int SerialNumber { get; set; }
+        /// <summary>
+        /// ConnectionType chooses bus or net, but PortAddress and NetClient remain independently
+        /// settable, and nothing here checks that they fit the chosen type.
+        /// </summary>
+        InterfaceConnectionType ConnectionType { get; set; }
+        string NetClient { get; set; }
+    }
+}

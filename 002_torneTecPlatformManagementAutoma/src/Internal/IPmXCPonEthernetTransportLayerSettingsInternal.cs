@@ -1,0 +1,54 @@
+namespace torneTec.PlatformManagement.Automation.Internal
+{
+    using System.ComponentModel;
+
+    using torneTec.Common.Types;
+    using torneTec.Common.Types.Automation;
+    using torneTec.Common.Types.InterfaceGenerator;
+
+    /// <summary>
+    /// Allows access to an XCP on Ethernet [TM] setup's transport layer specific settings
+    /// </summary>
+    [
+        Description(""),
+        InterfaceAccess(AccessMemberType.Private, "torneTec.PlatformManagement.Automation.ConfigurationAllowed"),
+        InterfaceDeclaration("torneTec.PlatformManagement.Automation", nameof(IPmXCPonEthernetTransportLayerSettings))
+    ]
+    public interface IPmXCPonEthernetTransportLayerSettingsInternal
+    {
+        /// <summary>
+        /// Specifies the Ethernet receive buffer size.
+        /// </summary>
+        int EthernetReceiveBufferSize { [Description("")] get; set; }
+
+        /// <summary>
+        /// Specifies the Ethernet send buffer size.
+        /// </summary>
+        int EthernetSendBufferSize { [Description("")] get; set; }
+
+        /// <summary>
+        /// Specifies the measurement data buffer size.
+        /// </summary>
+        int MessageBufferSize { [Description("")] get; set; }
+
+        /// <summary>
+        /// Specifies the XCP communication thread priority.
+        /// </summary>
+        XCPThreadPriority CommunicationThreadPriority { [Description("")] get; set; }
+
+        /// <summary>
+        /// Specifies the counter settings.
+        /// </summary>
+        IPmXCPonEthernetCounterSettings CounterSettings { [Description("")] get; }
+
+        /// <summary>
+        /// Specifies whether timestamps shall be interpolated.
+        /// </summary>
+        bool InterpolateTimeStampValues { [Description("")] get; set; }
+
+        /// <summary>
+        /// Gets access to the transport layer logging settings
+        /// </summary>
+        IPmCalibrationPlatformTransportLayerLogging TransportLayerLogging { [Description("")] get; }
+    }
+}
