@@ -10,7 +10,37 @@ namespace torneTec.Common.Types.Automation
 	{
 		Setter,
 		Getter,
-		Methods
+		Methods,
+		Undefined,
+		Property,
+		None,
+		Method,
+		Assignment,
+		ReadWrite,
+		Private,
+		CustomString,
+		Full,
+		WritingPropertiesAndMethods,
+		NotAccessible,
+		Creation,
+		Add,
+		CheckAccess,
+		Execute,
+		ActiveXExeServer,
+		All,
+		Get,
+		Read,
+		DefaultView,
+		ExtensionChecker,
+		ReadAllowed,
+		Set,
+		Internal,
+		PropertyGet,
+		WriteAllowed,
+		Global,
+		Object,
+		PropertySet,
+		ReadOnly
 	}
 
 	/// <summary>
@@ -29,6 +59,14 @@ namespace torneTec.Common.Types.Automation
 		{
 			this.accessMemberType = accessMemberType;
 			this.accessKey = accessKey;
+		}
+
+		/// <summary>
+		/// Generated interfaces pass the member kind cast to int.
+		/// </summary>
+		public InterfaceAccessAttribute(int accessMemberType, string accessKey)
+			: this((AccessMemberType)accessMemberType, accessKey)
+		{
 		}
 
 		public AccessMemberType AccessMemberType

@@ -30,6 +30,14 @@ namespace torneTec.Common.Types.InterfaceGenerator
 		}
 
 		/// <summary>
+		/// Without a ComInterfaceType the generated interface is a dispatch interface.
+		/// </summary>
+		public InterfaceDeclarationAttribute(string nameSpace, string dispatchInterfaceName)
+			: this(nameSpace, dispatchInterfaceName, ComInterfaceType.InterfaceIsIDispatch)
+		{
+		}
+
+		/// <summary>
 		/// Indicates, whether the generated interface should be a dispatch interface or a dual interface.
 		/// </summary>
 		public ComInterfaceType ComInterfaceType
