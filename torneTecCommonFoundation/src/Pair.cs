@@ -1,0 +1,45 @@
+/*
+ * Immutable pair of two values with value equality, so pairs can serve as dictionary keys.
+ * FTuple builds pairs and named arguments without spelling out the type arguments.
+ */
+using System.Collections.Generic;
+
+namespace torneTec.Common.Foundation.FundamentalTypes {
+	public class Pair<A, B> {
+		public readonly A First;
+		public readonly B Second;
+
+		public Pair(A first, B second) {
+			First = first;
+			Second = second;
+		}
+
+		public override bool Equals(object obj) {
+			Pair<A, B> p = obj as Pair<A, B>;
+			return p != null && EqualityComparer<A>.Default.Equals(First, p.First) && EqualityComparer<B>.Default.Equals(Second, p.Second);
+		}
+
+		public override int GetHashCode() {
+			return EqualityComparer<A>.Default.GetHashCode(First) * 31 + EqualityComparer<B>.Default.GetHashCode(Second);
+		}
+
+		public override string ToString() {
+			return "(" + First + ", " + Second + ")";
+		}
+	}
+
+	public static class FTuple {
+		public static Pair<A, B> Get<A, B>(A a, B b) {
+			return new Pair<A, B>(a, b);
+		}
+	}
+
+	/// <summary>
+	/// Three-valued truth: besides True and False a value can be Unknown (not decided yet).
+	/// </summary>
+	public enum Bool3 {
+		Unknown,
+		True,
+		False
+	}
+}
