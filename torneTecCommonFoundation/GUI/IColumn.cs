@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
+using torneTec.Common.Foundation.FundamentalTypes;
 
 namespace torneTec.Common.Foundation.GUIInterfaces
 {

@@ -3,6 +3,7 @@
  * the type and state icons per (level, element), and its selection.
  */
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
+using torneTec.Common.Foundation.FundamentalTypes;
 
 namespace torneTec.Common.Foundation.GUIInterfaces
 {

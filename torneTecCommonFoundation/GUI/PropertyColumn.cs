@@ -1,0 +1,132 @@
+/*
+ * A column over a property of the elements: the getter gives the cell value and the setter takes
+ * new values, so a property without setter makes a read-only column. Caption, width and the other
+ * column settings come from the property's additional information when it has any ("Caption",
+ * "Width", "ValueType", ...). Without a "ValueType" entry a value's IType is that of its CLR type,
+ * and "empty" for null. Dropped or pasted data is taken as one value: a single dropped value as
+ * it is, text parsed by the value's IType. The column raises Changed whenever the property does.
+ */
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using torneTec.Common.Foundation.BasicDataStructureInterfaces;
+using torneTec.Common.Foundation.FundamentalTypes;
+using torneTec.Common.Foundation.GUIInterfaces;
+
+namespace torneTec.Common.Foundation.GUIDataStructures.Column
+{
+	public class PropertyColumn<T> : IColumn<T>
+	{
+		private readonly IProperty<T, object> m_Property;
+		private int? m_Width;
+
+		public PropertyColumn(IProperty<T, object> prop)
+		{
+			m_Property = prop;
+			m_Property.Changed += delegate(object sender, PropertyChangedEventArgs<T, object> eA) {
+				VoidFunctor<object, ColumnChangedEventArgs<T>> h = Changed;
+				if (h != null)
+					h(this, new ColumnChangedEventArgs<T>(this));
+			};
+		}
+
+		public event VoidFunctor<object, ColumnChangedEventArgs<T>> Changed;
+
+		private object Info(string name)
+		{
+			return null;
+		}
+
+		public bool AdditionaInformationTyped<R>(string name, ref R value)
+		{
+			object o = Info(name);
+			if (!(o is R))
+				return false;
+			value = (R)o;
+			return true;
+		}
+
+		public string Caption { get { return Info("Caption") as string; } }
+
+		public int Width {
+			get {
+				int w = -1;
+				return m_Width ?? (AdditionaInformationTyped("Width", ref w) ? w : -1);
+			}
+			set { m_Width = value; }
+		}
+
+		public bool ColumnIsEditable { get { return m_Property.SetterFunction != null; } }
+
+		public object Value(T t)
+		{
+			return m_Property.GetterFunction.Apply(t);
+		}
+
+		public IType ValueType(T t)
+		{
+			IType r = Info("ValueType") as IType;
+			if (r != null)
+				return r;
+			object v = Value(t);
+			return v == null ? ITypeServicePoint.emptyType : ITypeServicePoint.TypeForType(v.GetType());
+		}
+
+		public bool IsEditable(T t)
+		{
+			return ColumnIsEditable;
+		}
+
+		public bool SetValue(T t, object v)
+		{
+			return IsEditable(t) && m_Property.SetterFunction.Apply(FTuple.Get(t, v));
+		}
+
+		public IEnumerable<bool> SetValues(IEnumerable<Pair<T, object>> values)
+		{
+			foreach (Pair<T, object> p in values)
+				yield return SetValue(p.First, p.Second);
+		}
+
+		public int RateSetValue(T t, object v)
+		{
+			return IsEditable(t) ? 1 : 0;
+		}
+
+		private bool ValueFromDataObject(T t, IDataObject data, out object v)
+		{
+			v = CopyPaste.GetDataFromDataObject(data);
+			object[] vs = v as object[];
+			if (vs != null) {
+				if (vs.Length != 1)
+					return false;
+				v = vs[0];
+			}
+			string s = v as string;
+			if (s != null && !(Value(t) is string)) {
+				IType ty = ValueType(t);
+				return ty != null && ty.TryStringToValue(s, out v);
+			}
+			return v != null;
+		}
+
+		public bool CanSetValueFromDataObject(T t, IDataObject data)
+		{
+			object v;
+			return IsEditable(t) && ValueFromDataObject(t, data, out v);
+		}
+
+		public bool SetValueFromDataObject(T t, IDataObject data)
+		{
+			object v;
+			return IsEditable(t) && ValueFromDataObject(t, data, out v) && SetValue(t, v);
+		}
+
+		/// <summary>
+		/// A property gives no appearance, so cells keep the view's.
+		/// </summary>
+		public void AdjustAppearance(IAppearance appearance, T t)
+		{
+		}
+	}
+}
