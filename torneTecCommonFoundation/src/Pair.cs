@@ -37,9 +37,24 @@ namespace torneTec.Common.Foundation.FundamentalTypes {
 	/// <summary>
 	/// Three-valued truth: besides True and False a value can be Unknown (not decided yet).
 	/// </summary>
-	public enum Bool3 {
-		Unknown,
-		True,
-		False
+	public struct Bool3 {
+		private readonly int m_Value;
+
+		private Bool3(int value) {
+			m_Value = value;
+		}
+
+		public static readonly Bool3 Unknown = new Bool3(0);
+		public static readonly Bool3 True = new Bool3(1);
+		public static readonly Bool3 False = new Bool3(2);
+
+		public bool IsUnknown { get { return m_Value == 0; } }
+		public bool IsTrue { get { return m_Value == 1; } }
+		public bool IsFalse { get { return m_Value == 2; } }
+
+		public static bool operator ==(Bool3 a, Bool3 b) { return a.m_Value == b.m_Value; }
+		public static bool operator !=(Bool3 a, Bool3 b) { return a.m_Value != b.m_Value; }
+		public override bool Equals(object obj) { return obj is Bool3 && (Bool3)obj == this; }
+		public override int GetHashCode() { return m_Value; }
 	}
 }
