@@ -8,6 +8,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
+using torneTec.Common.Foundation.BasicDataStructures.Function;
 
 namespace torneTec.Common.Foundation.BasicDataStructures.Containers {
 	public class Set<T> : IReadSet<T>, IChangeSet<T> {
@@ -26,8 +27,6 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Containers {
 		public event VoidFunctor<IReadSet<T>, ReadSetChangedEventArgs<T>> Changed;
 
 		public int Count { get { return m_Elements.Count; } }
-
-		public bool Contains(T t) { return m_Elements.Contains(t); }
 
 		public bool IsIn(T t) { return m_Elements.Contains(t); }
 
@@ -62,7 +61,6 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Containers {
 			EndTransaction();
 		}
 
-		/// <summary>Changes until the matching EndTransaction are told as one.</summary>
 		public void BeginTransaction(bool unused) {
 			m_TransactionDepth++;
 		}
@@ -95,24 +93,24 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Containers {
 		}
 
 		/// <summary>Answers keys that are not held; null gives default(V).</summary>
-		public Functor<K, V> DefaultFunction { get; set; }
+		public IFunction<K, V> DefaultFunction { get; set; }
 
 		/// <summary>Whether a value the default function gave is kept for its key.</summary>
 		public bool CacheCaculatedValue { get; set; }
 
 		public void SetDefaultFunction(Functor<K, V> defaultFunction) {
-			DefaultFunction = defaultFunction;
+			DefaultFunction = new SimpleFunction<K, V>(defaultFunction);
 		}
 
 		public new V this[K key] {
 			get {
 				V v;
-				if (TryGetValue(key, out v))
+				if (key != null && TryGetValue(key, out v))
 					return v;
 				if (DefaultFunction == null)
 					return default(V);
-				v = DefaultFunction(key);
-				if (CacheCaculatedValue)
+				v = DefaultFunction.Apply(key);
+				if (CacheCaculatedValue && key != null)
 					base[key] = v;
 				return v;
 			}

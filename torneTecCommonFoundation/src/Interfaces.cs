@@ -33,7 +33,9 @@ namespace torneTec.Common.Foundation.BasicDataStructureInterfaces {
 		IFunction<A, V> GetterFunction { get; }
 		/// <summary>Sets the value of First to Second; returns whether it was set.</summary>
 		IFunction<Pair<A, V>, bool> SetterFunction { get; }
-		event EventHandler<PropertyChangedEventArgs<A, V>> Changed;
+		/// <summary>Further facts about the property by name (e.g. "Caption"); null when unknown.</summary>
+		object AdditionalInformation(string name);
+		event VoidFunctor<object, PropertyChangedEventArgs<A, V>> Changed;
 	}
 
 	public class ForestChangedEventArgs<T> : EventArgs {
@@ -84,12 +86,15 @@ namespace torneTec.Common.Foundation.BasicDataStructureInterfaces {
 	}
 
 	public interface IReadSet<T> : IEnumerable<T> {
-		bool Contains(T t);
+		bool IsIn(T t);
 		int Count { get; }
 		event VoidFunctor<IReadSet<T>, ReadSetChangedEventArgs<T>> Changed;
 	}
 
 	public interface IChangeSet<T> {
+		/// <summary>Changes until the matching EndTransaction are told as one.</summary>
+		void BeginTransaction(bool unused);
+		void EndTransaction();
 		void Add(T t);
 		bool Remove(T t);
 		void Clear();

@@ -23,6 +23,10 @@ namespace torneTec.Common.Foundation.FundamentalTypes {
 			return EqualityComparer<A>.Default.GetHashCode(First) * 31 + EqualityComparer<B>.Default.GetHashCode(Second);
 		}
 
+		public static B SecondComponent(Pair<A, B> p) {
+			return p.Second;
+		}
+
 		public override string ToString() {
 			return "(" + First + ", " + Second + ")";
 		}
@@ -31,6 +35,11 @@ namespace torneTec.Common.Foundation.FundamentalTypes {
 	public static class FTuple {
 		public static Pair<A, B> Get<A, B>(A a, B b) {
 			return new Pair<A, B>(a, b);
+		}
+
+		/// <summary>A named argument, e.g. for the report of a failed assertion.</summary>
+		public static Pair<string, object> GetArg(string name, object value) {
+			return new Pair<string, object>(name, value);
 		}
 	}
 
