@@ -26,6 +26,7 @@ using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
 using DevExpress.Data;
 using DevExpress.Utils.Menu;
+using ColumnWidthChangedEventHandler = DevExpress.XtraTreeList.ColumnWidthChangedEventHandler;
 
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using torneTec.Common.Foundation.FundamentalTypes;

@@ -109,3 +109,19 @@ namespace DevExpress.LookAndFeel
 		}
 	}
 }
+
+namespace DevExpress.Data
+{
+	/// <summary>The using lines of 004 name this namespace but none of its types; this only makes it exist.</summary>
+	internal static class NamespaceHolder
+	{
+	}
+}
+
+namespace DevExpress.XtraEditors.Drawing
+{
+	/// <summary>The using lines of 004 name this namespace but none of its types; this only makes it exist.</summary>
+	internal static class NamespaceHolder
+	{
+	}
+}

@@ -101,6 +101,50 @@ namespace DevExpress.XtraTreeList.ViewInfo
 				m_TreeList.FocusedNode = rows[visibleNodeIndex];
 			return m_TreeList.RowBounds(visibleNodeIndex);
 		}
+
+		public RowsInfo RowsInfo { get { return new RowsInfo(m_TreeList); } }
+	}
+
+	/// <summary>The laid-out rows, looked up by node.</summary>
+	public class RowsInfo
+	{
+		private readonly TreeList m_TreeList;
+
+		internal RowsInfo(TreeList treeList) { m_TreeList = treeList; }
+
+		/// <summary>Null when the node is not a row (a collapsed parent hides it).</summary>
+		public RowInfo this[TreeListNode node]
+		{
+			get
+			{
+				int index = m_TreeList.VisibleNodes().IndexOf(node);
+				return index < 0 ? null : new RowInfo(m_TreeList, index);
+			}
+		}
+	}
+
+	public class RowInfo
+	{
+		private readonly TreeList m_TreeList;
+		private readonly int m_VisibleIndex;
+
+		internal RowInfo(TreeList treeList, int visibleIndex) { m_TreeList = treeList; m_VisibleIndex = visibleIndex; }
+
+		/// <summary>Null when the column is not shown.</summary>
+		public CellInfo this[TreeListColumn column]
+		{
+			get
+			{
+				Rectangle r = m_TreeList.CellBounds(column, m_VisibleIndex);
+				return r.IsEmpty ? null : new CellInfo(r);
+			}
+		}
+	}
+
+	public class CellInfo
+	{
+		internal CellInfo(Rectangle bounds) { Bounds = bounds; }
+		public Rectangle Bounds { get; private set; }
 	}
 }
 
@@ -124,6 +168,7 @@ namespace DevExpress.XtraTreeList.Columns
 	public class TreeListColumn
 	{
 		private int m_Width = 100;
+		private int m_MinWidth;
 
 		internal TreeListColumn(TreeList treeList, int absoluteIndex)
 		{
@@ -148,7 +193,14 @@ namespace DevExpress.XtraTreeList.Columns
 		public int Width
 		{
 			get { return m_Width; }
-			set { m_Width = value; TreeList.OnColumnWidthChanged(this); }
+			set { m_Width = Math.Max(value, Math.Max(m_MinWidth, TreeList.MinWidth)); TreeList.OnColumnWidthChanged(this); }
+		}
+
+		/// <summary>The width cannot go below it, nor below the list's MinWidth.</summary>
+		public int MinWidth
+		{
+			get { return m_MinWidth; }
+			set { m_MinWidth = value; if (m_Width < value) Width = value; }
 		}
 	}
 
@@ -207,7 +259,23 @@ namespace DevExpress.XtraTreeList.Nodes
 		public virtual int ImageIndex { get; set; }
 		public virtual int SelectImageIndex { get; set; }
 		public virtual int StateImageIndex { get; set; }
-		public bool Selected { get { return TreeList != null && TreeList.Selection.Contains(this); } }
+		public bool Selected
+		{
+			get { return TreeList != null && TreeList.Selection.Contains(this); }
+			set { if (TreeList == null) return; if (value) TreeList.Selection.Add(this); else TreeList.Selection.Remove(this); }
+		}
+		public bool Focused { get { return TreeList != null && TreeList.FocusedNode == this; } }
+		/// <summary>The next node in the same list, null for the last one.</summary>
+		public TreeListNode NextNode
+		{
+			get
+			{
+				if (m_Owner == null)
+					return null;
+				int i = m_Owner.IndexOf(this) + 1;
+				return i < m_Owner.Count ? m_Owner[i] : null;
+			}
+		}
 
 		/// <summary>Expanding asks BeforeExpand first, which may load the children or refuse.</summary>
 		public bool Expanded
@@ -249,6 +317,11 @@ namespace DevExpress.XtraTreeList.Nodes
 	public class TreeListNodes : IEnumerable
 	{
 		private readonly List<TreeListNode> m_Nodes = new List<TreeListNode>();
+
+		/// <summary>A list of nodes that belongs to no parent.</summary>
+		public TreeListNodes(TreeList treeList) : this(treeList, null)
+		{
+		}
 
 		public TreeListNodes(TreeList treeList, TreeListNode parentNode)
 		{
@@ -296,6 +369,8 @@ namespace DevExpress.XtraTreeList
 		public TreeListNode Node { get; internal set; }
 		public TreeListColumn Column { get; internal set; }
 		public Rectangle Bounds { get; internal set; }
+		/// <summary>The point that was hit-tested.</summary>
+		public Point MousePoint { get; internal set; }
 	}
 
 	public class TreeListOptionsView { public bool AutoWidth { get; set; } public bool ShowVertLines { get; set; } public bool ShowHorzLines { get; set; } public bool ShowIndicator { get; set; } }
@@ -539,6 +614,8 @@ namespace DevExpress.XtraTreeList
 		public object StateImageList { get; set; }
 		public int RowHeight { get; set; }
 		public int TreeLevelWidth { get; set; }
+		/// <summary>No column gets narrower.</summary>
+		public int MinWidth { get; set; }
 		public ScrollVisibility HorzScrollVisibility { get; set; }
 		public ScrollVisibility VertScrollVisibility { get; set; }
 		public TreeListColumn FocusedColumn { get; set; }
@@ -730,7 +807,7 @@ namespace DevExpress.XtraTreeList
 			return new Rectangle(0, HeaderHeight + (visibleIndex - m_FirstRow) * RowHeight, Width, RowHeight);
 		}
 
-		private Rectangle CellBounds(TreeListColumn column, int visibleIndex)
+		internal Rectangle CellBounds(TreeListColumn column, int visibleIndex)
 		{
 			int x = 0;
 			foreach (TreeListColumn c in VisibleOrder(true))
@@ -744,7 +821,7 @@ namespace DevExpress.XtraTreeList
 
 		public TreeListHitInfo CalcHitInfo(Point pt)
 		{
-			TreeListHitInfo hit = new TreeListHitInfo { HitInfoType = HitInfoType.Empty };
+			TreeListHitInfo hit = new TreeListHitInfo { HitInfoType = HitInfoType.Empty, MousePoint = pt };
 			int x = 0;
 			foreach (TreeListColumn c in VisibleOrder(true))
 			{

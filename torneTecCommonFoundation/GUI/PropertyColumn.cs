@@ -11,11 +11,12 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using torneTec.Common.Foundation.BasicDataStructureInterfaces;
 using torneTec.Common.Foundation.FundamentalTypes;
+using torneTec.Common.Foundation.BasicDataStructures;
 using torneTec.Common.Foundation.GUIInterfaces;
 
 namespace torneTec.Common.Foundation.GUIDataStructures.Column
 {
-	public class PropertyColumn<T> : IColumn<T>
+	public class PropertyColumn<T> : DisposableBase, IColumn<T>
 	{
 		private readonly IProperty<T, object> m_Property;
 		private int? m_Width;

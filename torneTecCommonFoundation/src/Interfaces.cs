@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using torneTec.Common.Foundation.FundamentalTypes;
 
 namespace torneTec.Common.Foundation.BasicDataStructureInterfaces {
-	public interface IFunction<A, R> {
+	public interface IFunction<A, R> : IRelation<A, R> {
 		R Apply(A a);
 		/// <summary>Applies the function to each argument in turn, lazily.</summary>
 		IEnumerable<R> Apply(IEnumerable<A> args);

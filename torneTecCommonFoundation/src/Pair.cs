@@ -53,6 +53,10 @@ namespace torneTec.Common.Foundation.FundamentalTypes {
 			m_Value = value;
 		}
 
+		/// <summary>True or False as b is.</summary>
+		public Bool3(bool b) : this(b ? 1 : 2) {
+		}
+
 		public static readonly Bool3 Unknown = new Bool3(0);
 		public static readonly Bool3 True = new Bool3(1);
 		public static readonly Bool3 False = new Bool3(2);

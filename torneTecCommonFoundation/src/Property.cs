@@ -25,8 +25,44 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Function {
 			foreach (A a in args)
 				yield return m_Functor(a);
 		}
+
+		/// <summary>Null: the arguments are not known.</summary>
+		public IEnumerable<A> PreSet {
+			get { return null; }
+		}
 	}
 
+	/// <summary>The values stored for each argument; default(R) for the others.</summary>
+	public class StorageFunction<A, R> : DisposableBase, IFunction<A, R> {
+		private readonly Dictionary<A, R> m_Values = new Dictionary<A, R>();
+
+		public R Apply(A a) {
+			R r;
+			m_Values.TryGetValue(a, out r);
+			return r;
+		}
+
+		public IEnumerable<R> Apply(IEnumerable<A> args) {
+			foreach (A a in args)
+				yield return Apply(a);
+		}
+
+		/// <summary>The arguments with a stored value.</summary>
+		public IEnumerable<A> PreSet {
+			get { return new List<A>(m_Values.Keys); }
+		}
+
+		/// <summary>Storing default(R) forgets the argument.</summary>
+		public void Set(A a, R r) {
+			if (EqualityComparer<R>.Default.Equals(r, default(R)))
+				m_Values.Remove(a);
+			else
+				m_Values[a] = r;
+		}
+	}
+}
+
+namespace torneTec.Common.Foundation.BasicDataStructures.Functor {
 	/// <summary>g after f: a goes through f, its result through g.</summary>
 	public class ConcatFunctors<A, B, R> {
 		private readonly Functor<B, R> m_G;
@@ -111,6 +147,91 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Property {
 
 		private void Forward(object sender, PropertyChangedEventArgs<B, V> eA) {
 			RaiseEvent(null);
+		}
+	}
+}
+
+namespace torneTec.Common.Foundation.BasicDataStructures.Property {
+	public static class SimpleProperty2<A, V> {
+		/// <summary>A property that keeps the value set for each argument and tells of each set argument.</summary>
+		public static SimpleProperty<A, V> CreateSimpleStorage() {
+			Function.StorageFunction<A, V> storage = new Function.StorageFunction<A, V>();
+			SimpleProperty<A, V> p = new SimpleProperty<A, V>();
+			p.GetterFunction = storage;
+			p.SetSetterFunction(pair => {
+				storage.Set(pair.First, pair.Second);
+				p.RaiseEvent(new A[] { pair.First });
+				return true;
+			});
+			return p;
+		}
+	}
+
+	public static class PropertyCreator {
+		/// <summary>A read-only property over the function.</summary>
+		public static SimpleProperty<A, V> GenericProperty<A, V>(IFunction<A, V> f) {
+			SimpleProperty<A, V> p = new SimpleProperty<A, V>();
+			p.GetterFunction = f;
+			return p;
+		}
+
+		public static SimpleProperty<A, V> GenericProperty<A, V>(Functor<A, V> f) {
+			return GenericProperty<A, V>(new Function.SimpleFunction<A, V>(f));
+		}
+	}
+
+	/// <summary>
+	/// A read-only property whose values are computed once and kept until the base property or the
+	/// forest changes; then all are forgotten and the listeners told that any value may have changed.
+	/// </summary>
+	public class CacheProperty<T, V> : SimpleProperty<T, V> {
+		private readonly IForest<T> m_Forest;
+		private readonly IProperty<T, V> m_Base;
+		private readonly Dictionary<T, V> m_Cache;
+
+		private CacheProperty(IForest<T> forest, IProperty<T, V> baseProperty, IEqualityComparer<T> comparer) {
+			m_Forest = forest;
+			m_Base = baseProperty;
+			m_Cache = comparer == null ? new Dictionary<T, V>() : new Dictionary<T, V>(comparer);
+			m_Forest.Changed += ForestChanged;
+			m_Base.Changed += BaseChanged;
+		}
+
+		/// <summary>
+		/// The value of t is transform(t, g), where g gives the (cached) values of this property,
+		/// so a node's value may be inherited from its children or parents in the forest.
+		/// </summary>
+		public static CacheProperty<T, V> CreateInheritProperty(IForest<T> forest, IProperty<T, V> baseProperty,
+			Functor<T, IFunction<T, V>, V> transform, IEqualityComparer<T> comparer) {
+			CacheProperty<T, V> p = new CacheProperty<T, V>(forest, baseProperty, comparer);
+			p.SetGetterFunction(delegate(T t) {
+				V v;
+				if (!p.m_Cache.TryGetValue(t, out v)) {
+					v = transform(t, p.GetterFunction);
+					p.m_Cache[t] = v;
+				}
+				return v;
+			});
+			return p;
+		}
+
+		private void Forget() {
+			m_Cache.Clear();
+			RaiseEvent(null);
+		}
+
+		private void ForestChanged(object sender, ForestChangedEventArgs<T> eA) {
+			Forget();
+		}
+
+		private void BaseChanged(object sender, PropertyChangedEventArgs<T, V> eA) {
+			Forget();
+		}
+
+		protected override void Dispose(bool disposing) {
+			m_Forest.Changed -= ForestChanged;
+			m_Base.Changed -= BaseChanged;
+			base.Dispose(disposing);
 		}
 	}
 }
