@@ -1206,6 +1206,7 @@ namespace torneTec.Common.TreeView {
 		}
 
 		public static void AddMenuCommands(SimpleInterpreter sI) {
+			new SimpleInterpreterCommands<T>(sI).AddCommands();
 		}
 
 		/// <summary>

@@ -35,7 +35,7 @@ namespace torneTec.Common.Foundation.GUIDataStructures.Column
 
 		private object Info(string name)
 		{
-			return null;
+			return m_Property.AdditionalInformation(name);
 		}
 
 		public bool AdditionaInformationTyped<R>(string name, ref R value)
