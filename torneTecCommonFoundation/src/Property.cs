@@ -149,9 +149,7 @@ namespace torneTec.Common.Foundation.BasicDataStructures.Property {
 			RaiseEvent(null);
 		}
 	}
-}
 
-namespace torneTec.Common.Foundation.BasicDataStructures.Property {
 	public static class SimpleProperty2<A, V> {
 		/// <summary>A property that keeps the value set for each argument and tells of each set argument.</summary>
 		public static SimpleProperty<A, V> CreateSimpleStorage() {
