@@ -904,7 +904,17 @@ namespace DevExpress.XtraTreeList
 				int indent = n.Level * TreeLevelWidth;
 				if (n.HasChildren)
 					g.DrawString(n.Expanded ? "-" : "+", Font, SystemBrushes.ControlText, bounds.X + indent, bounds.Y + 2);
-				textBounds = new Rectangle(bounds.X + indent + ButtonWidth, bounds.Y, Math.Max(0, bounds.Width - indent - ButtonWidth), bounds.Height);
+				int left = bounds.X + indent + ButtonWidth;
+				foreach (KeyValuePair<object, int> image in new[] { new KeyValuePair<object, int>(StateImageList, n.StateImageIndex), new KeyValuePair<object, int>(SelectImageList, n.ImageIndex) })
+				{
+					ImageList list = image.Key as ImageList;
+					if (list == null)
+						continue;
+					if (image.Value >= 0 && image.Value < list.Images.Count)
+						g.DrawImage(list.Images[image.Value], left, bounds.Y + (bounds.Height - list.ImageSize.Height) / 2);
+					left += list.ImageSize.Width;
+				}
+				textBounds = new Rectangle(left, bounds.Y, Math.Max(0, bounds.Right - left), bounds.Height);
 			}
 			AppearanceObject appearance = new AppearanceObject();
 			if (NodeCellStyle != null)
