@@ -62,7 +62,7 @@ static class Program
 		TreeView<Device> tV = new TreeView<Device>();
 		tV.Dock = DockStyle.Fill;
 		tV.AddColumn(d => d.Name, "Name");
-		tV.AddColumn(Column("Value", ITypeServicePoint.intType, d => d.Value, (d, v) => d.Value = (int)v));
+		tV.AddColumn(Column("Value", ITypeServicePoint.intType, d => d.Value, (d, v) => d.Value = Convert.ToInt32(v)));
 		tV.AddColumn(Column("Kind", ITypeServicePoint.TypeForType(typeof(Kind)), d => d.Kind, (d, v) => d.Kind = (Kind)v));
 
 		Dictionary<Kind, Image> icons = new Dictionary<Kind, Image>();

@@ -3,8 +3,9 @@
  * new values, so a property without setter makes a read-only column. Caption, width and the other
  * column settings come from the property's additional information when it has any ("Caption",
  * "Width", "ValueType", ...). Without a "ValueType" entry a value's IType is that of its CLR type,
- * and "empty" for null. Dropped or pasted data is taken as one value: a single dropped value as
- * it is, text parsed by the value's IType. The column raises Changed whenever the property does.
+ * and "empty" for null. Text set or dropped as the value of a cell that holds no text is parsed by
+ * the value's IType and refused when it does not parse; dropped data is taken as one value. The
+ * column raises Changed whenever the property does.
  */
 using System;
 using System.Collections.Generic;
@@ -80,7 +81,19 @@ namespace torneTec.Common.Foundation.GUIDataStructures.Column
 
 		public bool SetValue(T t, object v)
 		{
-			return IsEditable(t) && m_Property.SetterFunction.Apply(FTuple.Get(t, v));
+			return IsEditable(t) && FromText(t, ref v) && m_Property.SetterFunction.Apply(FTuple.Get(t, v));
+		}
+
+		/// <summary>
+		/// Text for a value that is no text is parsed by the value's IType; false when it does not parse.
+		/// </summary>
+		private bool FromText(T t, ref object v)
+		{
+			string s = v as string;
+			if (s == null || Value(t) is string)
+				return true;
+			IType ty = ValueType(t);
+			return ty != null && ty.TryStringToValue(s, out v);
 		}
 
 		public IEnumerable<bool> SetValues(IEnumerable<Pair<T, object>> values)
@@ -103,12 +116,7 @@ namespace torneTec.Common.Foundation.GUIDataStructures.Column
 					return false;
 				v = vs[0];
 			}
-			string s = v as string;
-			if (s != null && !(Value(t) is string)) {
-				IType ty = ValueType(t);
-				return ty != null && ty.TryStringToValue(s, out v);
-			}
-			return v != null;
+			return v != null && FromText(t, ref v);
 		}
 
 		public bool CanSetValueFromDataObject(T t, IDataObject data)
