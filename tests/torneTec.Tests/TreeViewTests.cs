@@ -2,11 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
+using System.Collections;
+using System.Xml;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using torneTec.Common.Foundation.BasicDataStructures.Forest;
 using torneTec.Common.Foundation.BasicDataStructures.Property;
+using torneTec.Common.Foundation.BasicDataStructures.SimpleInterpreter;
+using torneTec.Common.Foundation.BasicDataStructureInterfaces;
+using torneTec.Common.Foundation.GUIDataStructures.Misc;
 using torneTec.Common.Foundation.FundamentalTypes;
 using torneTec.Common.Foundation.GUIDataStructures.Images;
 using torneTec.Common.Foundation.GUIInterfaces;
@@ -90,6 +97,26 @@ namespace torneTec.Tests
 		{
 			View.Invalidate();
 			View.Update();
+			Application.DoEvents();
+		}
+
+		/// <summary>The middle of a cell, in the tree list's client coordinates.</summary>
+		public Point At(string name, int column)
+		{
+			TreeListNode node = Node(name);
+			for (int y = 0; y < List.Height; y += 2)
+				for (int x = 0; x < List.Width; x += 4) {
+					TreeListHitInfo hit = List.CalcHitInfo(new Point(x, y));
+					if (hit.Node == node && hit.Column == List.Columns[column] && hit.HitInfoType == HitInfoType.Cell)
+						return new Point(x + 2, y + 2);
+				}
+			throw new ArgumentException(name);
+		}
+
+		/// <summary>Raises a mouse or key event on the tree list as if the user had caused it.</summary>
+		public void Raise(string onEvent, EventArgs e)
+		{
+			typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(List, new object[] { e });
 			Application.DoEvents();
 		}
 
@@ -215,6 +242,140 @@ namespace torneTec.Tests
 				Assert.Equal(3, t.List.Nodes.Count);
 				Assert.Equal(new[] { "arm", "shoulder", "gripper", "belt" }, filter(null));
 				Assert.Same(filters.DefaultCanFilterImage, t.View.ColumnFilterImageProperty.GetterFunction.Apply(name));
+			}
+		}
+		[Fact]
+		public void ContextMenuCommandsActOnTheClickedCellAndTheSelection()
+		{
+			using (DeviceTree t = new DeviceTree()) {
+				IndependentColumnFilters<Device> filters = new IndependentColumnFilters<Device>();
+				filters.GetColumnFilterPropertyFunctor = filters.GetFilterByRegularExpressionProperty;
+				filters.OriginalForest = t.Forest;
+				filters.ApplyToTreeView(t.View);
+				t.Pump();
+				List<IEnumerable<Device>> used = new List<IEnumerable<Device>>();
+				ContextMenuStrip menu = null;
+				((DefaultViewController)t.View.ViewControllerMouse).ContextMenuFunctor = (sender, eA) => {
+					menu = new ContextMenuStrip();
+					t.View.AddExpandSubtreeMenuItem(menu, "Test", eA, new[] { t.Node("belt") });
+					t.View.AddFillDownToMenu(menu, "Test", null, eA);
+					t.View.AddSetColumnFilterMenuItem(menu, "Test", eA, (column, p) => filters.ColumnFilterProperty.SetterFunction.Apply(FTuple.Get(column, (object)"^[24]$")));
+					t.View.AddClearColumnFiltersMenuItem(menu, "Test", eA, filters.ColumnFilterProperty);
+					t.View.AddFixColumnToMenu(menu, "Test", () => t.List.Columns[1]);
+					t.View.AddUseHierarchyMenuItem(menu, "Test", "Test", "Use", null, used.AddRange, null, Keys.None);
+					return menu;
+				};
+				Func<string, ToolStripItem> item = text => menu.Items.Cast<ToolStripItem>().First(i => i.Text == text);
+				Action<string, int> rightClick = (name, column) => {
+					Point p = t.At(name, column);
+					t.Raise("OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, p.X, p.Y, 0));
+					t.Raise("OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, p.X, p.Y, 0));
+					menu.Close();
+				};
+				t.View.SelectionChangeSet.Add(t.Device("shoulder"));
+				t.View.SelectionChangeSet.Add(t.Device("gripper"));
+				t.Pump();
+
+				rightClick("shoulder", 1);
+				Assert.DoesNotContain("Clear Column Filters", menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
+				item("Fill Down").PerformClick();
+				Assert.Equal(120, t.Device("gripper").Value);
+				item("Expand").PerformClick();
+				Assert.Contains("motor", t.Shown());
+				item("Fix left").PerformClick();
+				Assert.Equal(FixedStyle.Left, t.List.Columns[1].Fixed);
+				item("Use").PerformClick();
+				Assert.Equal(new[] { "shoulder,arm", "gripper,arm" }, used.Select(path => string.Join(",", path)).OrderByDescending(x => x));
+				item("Set Column Filter").PerformClick();
+				t.Pump();
+				Assert.Equal(new[] { "arm", "belt" }, t.Shown());
+
+				rightClick("arm", 1);
+				item("Clear Column Filters").PerformClick();
+				t.Pump();
+				Assert.Contains("gripper", t.Shown());
+			}
+		}
+
+		[Fact]
+		public void ViewControllersExpandOnKeypadStarDragTheSelectionAndDropOnANode()
+		{
+			using (DeviceTree t = new DeviceTree()) {
+				t.View.ViewControllerKey = new DefaultViewControllerKey<Device>();
+				t.List.FocusedNode = t.Node("belt");
+				t.Raise("OnKeyDown", new KeyEventArgs(Keys.Multiply));
+				Assert.True(t.Node("belt").Expanded);
+
+				t.View.SelectionChangeSet.Add(t.Device("motor"));
+				IDataObject dragged = ((DefaultViewController)t.View.ViewControllerMouse).ContentsAsDataObjectFunctor(t.View, null);
+				Assert.Equal(new object[] { t.Device("motor") }, (IEnumerable)CopyPaste.GetDataFromDataObject(dragged));
+
+				DefaultViewControllerDragDrop<Device> dragDrop = new DefaultViewControllerDragDrop<Device>();
+				DefaultViewControllerDragDrop<Device>.DragDropOnNode onNode = new DefaultViewControllerDragDrop<Device>.DragDropOnNode();
+				onNode.Install(dragDrop);
+				List<string> drops = new List<string>();
+				onNode.SetDropOnFunctor((d, data) => drops.Add(d.Name + "<" + ((IEnumerable)data).Cast<Device>().Single().Name));
+				t.View.ViewControllerDragDrop = dragDrop;
+				Point p = t.List.PointToScreen(t.At("gripper", 0));
+				t.Raise("OnDragDrop", new DragEventArgs(dragged, 0, p.X, p.Y, DragDropEffects.Copy, DragDropEffects.Copy));
+				Assert.Equal(new[] { "gripper<motor" }, drops);
+			}
+		}
+
+		[Fact]
+		public void AScriptBuildsAContextMenuWithTheRegisteredCommands()
+		{
+			using (DeviceTree t = new DeviceTree()) {
+				SimpleInterpreter interpreter = new SimpleInterpreter();
+				TreeView<Device>.AddMenuCommands(interpreter);
+				interpreter.AddInterpreterFunctor("Tree", node => t.View);
+				interpreter.AddInterpreterFunctor("NewMenu", node => new ContextMenuStrip());
+				XmlDocument script = new XmlDocument();
+				script.LoadXml("<TreeViewShowSelected><Tree Role='Sender'/><TreeViewRefresh Role='Menu'><Tree Role='Sender'/><NewMenu Role='Menu'/></TreeViewRefresh></TreeViewShowSelected>");
+
+				ContextMenuStrip menu = (ContextMenuStrip)interpreter.Interpret(script.DocumentElement);
+				Assert.Equal(new[] { "Refresh", "Show Selected Items" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
+			}
+		}
+
+		[Fact]
+		public void FindAndRevealExpandsThePathsFollowsHintsAndPartialPaths()
+		{
+			using (DeviceTree t = new DeviceTree()) {
+				Device encoder = t.Device("encoder");
+				Dictionary<Device, Device> parents = new ForestDepthFirstEnumerable<Device>(t.Forest, t.Top).SelectMany(d => d.Children.Select(c => new { d, c })).ToDictionary(x => x.c, x => x.d);
+				Algorithms.MakeNodesVisible(t.View, new[] { encoder }, true, d => parents.ContainsKey(d) ? new[] { parents[d] } : null);
+				Assert.True(t.Node("shoulder").Expanded);
+				Assert.Contains("encoder", t.Shown());
+
+				List<string> found = new List<string>();
+				Assert.True(Algorithms.FindNodesWithPartialPath<Device, TreeListNode>(t.View, null, new[] { t.Device("belt"), t.Device("motor") }, n => { found.Add(t.View.RepresentedValue(n).Name); return true; }));
+				Assert.Equal(new[] { "motor" }, found);
+				Assert.True(Algorithms.FindNodesWithPartialPath<Device, TreeListNode>(t.View, null, new[] { t.Device("belt"), encoder }, n => { found.Add("wrong"); return false; }));
+				Assert.Single(found);
+			}
+		}
+
+		[Fact]
+		public void TheEventSteererAnswersTheNamedQueries()
+		{
+			using (DeviceTree t = new DeviceTree()) {
+				Point p = t.At("gripper", 2);
+				Functor<string, ICollection, object> query = EventSteererFunctor<Device>.Create(t.View, new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
+				t.List.FocusedNode = t.Node("gripper");
+				t.List.FocusedColumn = t.List.Columns[2];
+
+				Assert.Same(t.View, query("TreeView", null));
+				Assert.Same(t.View.SelectionReadSet, query("SelectionReadSet", null));
+				Assert.Same(t.Device("gripper"), query("AtPoint", null));
+				Assert.Same(t.View.GetColumnImplementation(t.List.Columns[2]), query("AtPoint", new[] { "Column" }));
+				Assert.Equal("Cell", query("AtPoint", new[] { "HitType" }));
+				Assert.True(((Rectangle)query("FocusRect", null)).Contains(p));
+				Assert.Equal(new[] { "gripper", "arm" }, ((IEnumerable<Device>)query("FocusedNodeParents", null)).Select(d => d.Name));
+				Device onto = null;
+				Bool3 below = Bool3.Unknown, follower = Bool3.Unknown;
+				Assert.True(((IDropOnDescription<Device>)query("AtPoint", new[] { "DropOnDescription" })).HasDropOn(ref onto, ref below, ref follower));
+				Assert.Equal("gripper", onto.Name);
 			}
 		}
 	}
