@@ -13,36 +13,8 @@ using torneTec.Common.Foundation.GUIDataStructures.Images;
 using torneTec.Common.Foundation.GUIDataStructures.Misc;
 using torneTec.Common.TreeView;
 
-enum Kind { Controller, Actuator, Sensor }
-
-class Device
-{
-	public string Name;
-	public int Value;
-	public Kind Kind;
-	public List<Device> Children = new List<Device>();
-}
-
 static class Program
 {
-	static List<Device> Read(string path)
-	{
-		List<Device> top = new List<Device>();
-		List<KeyValuePair<int, Device>> open = new List<KeyValuePair<int, Device>>();
-		foreach (string line in File.ReadAllLines(path)) {
-			if (line.Trim().Length == 0)
-				continue;
-			int indent = line.Length - line.TrimStart().Length;
-			string[] f = line.Trim().Split(';');
-			Device d = new Device { Name = f[0], Value = int.Parse(f[1]), Kind = (Kind)Enum.Parse(typeof(Kind), f[2]) };
-			while (open.Count > 0 && open[open.Count - 1].Key >= indent)
-				open.RemoveAt(open.Count - 1);
-			(open.Count == 0 ? top : open[open.Count - 1].Value.Children).Add(d);
-			open.Add(new KeyValuePair<int, Device>(indent, d));
-		}
-		return top;
-	}
-
 	static SimpleProperty<Device, object> Column(string caption, IType type, Functor<Device, object> get, VoidFunctor<Device, object> set)
 	{
 		SimpleProperty<Device, object> p = new SimpleProperty<Device, object>();
@@ -55,9 +27,8 @@ static class Program
 	[STAThread]
 	static void Main(string[] args)
 	{
-		List<Device> top = Read(args.Length > 0 ? args[0] : "devices.txt");
-		FunctorBasedForest<Device> forest = new FunctorBasedForest<Device>(() => top);
-		forest.ChildNodesFunctor = d => d.Children;
+		List<Device> top = Devices.Read(args.Length > 0 ? args[0] : "devices.txt");
+		FunctorBasedForest<Device> forest = Devices.Forest(top);
 
 		TreeView<Device> tV = new TreeView<Device>();
 		tV.Dock = DockStyle.Fill;

@@ -892,7 +892,14 @@ namespace DevExpress.XtraTreeList
 				if (Selection.Contains(n) || n == m_FocusedNode)
 					g.FillRectangle(Selection.Contains(n) ? SystemBrushes.Highlight : SystemBrushes.ControlLight, rB);
 				for (int ci = 0; ci < cols.Count; ci++)
-					PaintCell(g, n, cols[ci], CellBounds(cols[ci], i), ci == 0);
+				{
+					Rectangle cB = CellBounds(cols[ci], i);
+					PaintCell(g, n, cols[ci], cB, ci == 0);
+					if (OptionsView.ShowVertLines)
+						g.DrawLine(SystemPens.ControlDark, cB.Right - 1, cB.Top, cB.Right - 1, cB.Bottom - 1);
+				}
+				if (OptionsView.ShowHorzLines)
+					g.DrawLine(SystemPens.ControlDark, rB.Left, rB.Bottom - 1, rB.Right, rB.Bottom - 1);
 			}
 		}
 

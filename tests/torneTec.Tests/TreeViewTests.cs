@@ -22,6 +22,9 @@ using DevExpress.XtraEditors.Repository;
 using torneTec.Common.TreeView;
 using Xunit;
 
+// The WinForms tests share one X display and Mono's WinForms driver; no other test runs beside them.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace torneTec.Tests
 {
 	public enum Kind { Controller, Actuator, Sensor }
@@ -256,6 +259,8 @@ namespace torneTec.Tests
 				List<IEnumerable<Device>> used = new List<IEnumerable<Device>>();
 				ContextMenuStrip menu = null;
 				((DefaultViewController)t.View.ViewControllerMouse).ContextMenuFunctor = (sender, eA) => {
+					if (menu != null)
+						menu.Dispose();
 					menu = new ContextMenuStrip();
 					t.View.AddExpandSubtreeMenuItem(menu, "Test", eA, new[] { t.Node("belt") });
 					t.View.AddFillDownToMenu(menu, "Test", null, eA);
@@ -272,6 +277,7 @@ namespace torneTec.Tests
 					t.Raise("OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, p.X, p.Y, 0));
 					menu.Close();
 				};
+				t.Form.Disposed += delegate { menu.Dispose(); };
 				t.View.SelectionChangeSet.Add(t.Device("shoulder"));
 				t.View.SelectionChangeSet.Add(t.Device("gripper"));
 				t.Pump();
@@ -333,8 +339,8 @@ namespace torneTec.Tests
 				XmlDocument script = new XmlDocument();
 				script.LoadXml("<TreeViewShowSelected><Tree Role='Sender'/><TreeViewRefresh Role='Menu'><Tree Role='Sender'/><NewMenu Role='Menu'/></TreeViewRefresh></TreeViewShowSelected>");
 
-				ContextMenuStrip menu = (ContextMenuStrip)interpreter.Interpret(script.DocumentElement);
-				Assert.Equal(new[] { "Refresh", "Show Selected Items" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
+				using (ContextMenuStrip menu = (ContextMenuStrip)interpreter.Interpret(script.DocumentElement))
+					Assert.Equal(new[] { "Refresh", "Show Selected Items" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
 			}
 		}
 
