@@ -222,6 +222,46 @@ namespace torneTec.Tests
 			}
 		}
 
+		/// <summary>An int range -5..250, a set of kinds, or a plain domain of listed values.</summary>
+		private class RangeOrSetType : IType
+		{
+			public bool IsRangeType { get; set; }
+			public bool IsSetType { get; set; }
+			public object[] Listed = new object[0];
+			public string ValueToString(object v) { return Convert.ToString(v); }
+			public bool TryStringToValue(string s, out object v) { v = s; return true; }
+			public int NumberOfValues { get { return Listed.Length; } }
+			public IEnumerable<object> Values { get { return Listed; } }
+			public IEnumerable<IType> SuperTypes { get { return new[] { ITypeServicePoint.intType }; } }
+			public object RangeTypeLowerBound { get { return -5; } }
+			public object RangeTypeUpperBound { get { return 250; } }
+			public IType SetTypeElementType { get { return ITypeServicePoint.TypeForType(typeof(Kind)); } }
+			public bool SetTypeElementIsInSet(object set, object element) { return false; }
+			public object SetTypeAddElements(object set, IEnumerable<object> elements) { return set; }
+			public object SetTypeRemoveElements(object set, IEnumerable<object> elements) { return set; }
+			public event EventHandler<ITypeChangedEventArgs> Changed { add { } remove { } }
+		}
+
+		[Fact]
+		public void TheEditorFollowsTheIType()
+		{
+			Func<IType, RepositoryItem> editor = type => TreeViewBase.CalculateDefaultRepositoryItem(FTuple.Get(type, false));
+			RepositoryItemSpinEdit range = (RepositoryItemSpinEdit)editor(new RangeOrSetType { IsRangeType = true });
+			Assert.Equal(new object[] { -5m, 250m, "##0" }, new object[] { range.MinValue, range.MaxValue, range.Mask.EditMask });
+			Assert.IsType<RepositoryItemCheckedComboboxForSetType>(editor(new RangeOrSetType { IsSetType = true }));
+			Assert.IsType<RepositoryItemComboBoxForIType>(editor(new RangeOrSetType { Listed = new object[] { 1, 2 } }));
+			Assert.IsType<RepositoryItemTextEditForIType>(editor(new RangeOrSetType { Listed = Enumerable.Range(0, 21).Cast<object>().ToArray() }));
+			Assert.Null(editor(ITypeServicePoint.unchangeableType));
+
+			IType pictured = new RangeOrSetType { Listed = new object[] { Kind.Sensor } };
+			Image sensor = new Bitmap(16, 16);
+			TreeViewBase.AddCalculateDefaultRepositoryItemFunctor(p => p.First == pictured ? RepositoryItemHelper.CreateRepositoryItemImageComboBox(pictured, (v, type) => sensor, "near") : null);
+			RepositoryItemImageComboBoxForIType images = (RepositoryItemImageComboBoxForIType)editor(pictured);
+			Assert.Equal(Kind.Sensor, images.Items.Single().Value);
+			Assert.Equal(0, images.Items.Single().ImageIndex);
+			Assert.Single(((ImageList)images.SmallImages).Images);
+		}
+
 		[Fact]
 		public void ColumnFiltersShowMatchesWithAncestorsOrFlattenedAndClearingRestores()
 		{
@@ -264,10 +304,14 @@ namespace torneTec.Tests
 					menu = new ContextMenuStrip();
 					t.View.AddExpandSubtreeMenuItem(menu, "Test", eA, new[] { t.Node("belt") });
 					t.View.AddFillDownToMenu(menu, "Test", null, eA);
+					t.View.AddCopyToColumnToMenu(menu, "Test", eA);
 					t.View.AddSetColumnFilterMenuItem(menu, "Test", eA, (column, p) => filters.ColumnFilterProperty.SetterFunction.Apply(FTuple.Get(column, (object)"^[24]$")));
 					t.View.AddClearColumnFiltersMenuItem(menu, "Test", eA, filters.ColumnFilterProperty);
 					t.View.AddFixColumnToMenu(menu, "Test", () => t.List.Columns[1]);
 					t.View.AddUseHierarchyMenuItem(menu, "Test", "Test", "Use", null, used.AddRange, null, Keys.None);
+					t.View.AddShowSelectedToMenu(menu, "Test", null);
+					t.View.AddRefreshToMenu(menu, "Test");
+					t.View.AddApplyOriginalSortingToMenu(menu, "Test");
 					return menu;
 				};
 				Func<string, ToolStripItem> item = text => menu.Items.Cast<ToolStripItem>().First(i => i.Text == text);
@@ -282,16 +326,25 @@ namespace torneTec.Tests
 				t.View.SelectionChangeSet.Add(t.Device("gripper"));
 				t.Pump();
 
+				Clipboard.SetText("33");
 				rightClick("shoulder", 1);
 				Assert.DoesNotContain("Clear Column Filters", menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
 				item("Fill Down").PerformClick();
 				Assert.Equal(120, t.Device("gripper").Value);
+				item("Paste To Column").PerformClick();
+				Assert.Equal(new[] { 33, 33 }, new[] { t.Device("shoulder").Value, t.Device("gripper").Value });
 				item("Expand").PerformClick();
 				Assert.Contains("motor", t.Shown());
 				item("Fix left").PerformClick();
 				Assert.Equal(FixedStyle.Left, t.List.Columns[1].Fixed);
 				item("Use").PerformClick();
 				Assert.Equal(new[] { "shoulder,arm", "gripper,arm" }, used.Select(path => string.Join(",", path)).OrderByDescending(x => x));
+				t.Node("arm").Expanded = false;
+				item("Show Selected Items").PerformClick();
+				Assert.True(t.Node("arm").Expanded);
+				t.Device("gripper").Value = 7;
+				item("Refresh").PerformClick();
+				Assert.Equal("7", t.Node("gripper").GetDisplayText(t.List.Columns[1]));
 				item("Set Column Filter").PerformClick();
 				t.Pump();
 				Assert.Equal(new[] { "arm", "belt" }, t.Shown());
@@ -300,6 +353,11 @@ namespace torneTec.Tests
 				item("Clear Column Filters").PerformClick();
 				t.Pump();
 				Assert.Contains("gripper", t.Shown());
+
+				t.List.Columns[0].SortOrder = SortOrder.Descending;
+				rightClick("arm", 1);
+				item("Apply Original Order").PerformClick();
+				Assert.False(t.View.IsSortedByColumn());
 			}
 		}
 
