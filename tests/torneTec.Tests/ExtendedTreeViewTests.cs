@@ -11,6 +11,7 @@ using torneTec.Common.Foundation.BasicDataStructures.Property;
 using torneTec.Common.Foundation.FundamentalTypes;
 using torneTec.Common.Foundation.GUIDataStructures.Column;
 using torneTec.Common.Foundation.GUIDataStructures.Menus;
+using torneTec.Common.Foundation.GUIInterfaces;
 using torneTec.Common.Foundation.GUIInterfaces.MenuInterfaces;
 using Xunit;
 
@@ -77,6 +78,9 @@ namespace torneTec.Tests
 				eTV.ViewControllerKey = new torneTec.Common.TreeView.DefaultViewControllerKey<Device>();
 				eTV.Forest = t.Forest;
 				eTV.SelectionChangeSet.Add(t.Device("motor"));
+				SimpleProperty<Pair<int, Device>, VoidFunctor<IAppearance>> rows = new SimpleProperty<Pair<int, Device>, VoidFunctor<IAppearance>>();
+				rows.SetGetterFunction(row => row.Second.Name == "arm" ? a => a.BackColor = Color.Red : (VoidFunctor<IAppearance>)null);
+				eTV.RowAppearance = rows;
 				t.Form.Controls.Add(eTV);
 				eTV.BringToFront();
 				eTV.TreeView.Invalidate();
@@ -89,6 +93,10 @@ namespace torneTec.Tests
 				Assert.Equal("motor", list.Nodes[1].Nodes[0].GetDisplayText(list.Columns[0]));
 				Assert.True(list.Nodes[1].Nodes[0].ImageIndex >= 0);
 				Assert.True(list.Selection.Contains(list.Nodes[1].Nodes[0]));
+				using (Bitmap painted = new Bitmap(list.Width, list.Height)) {
+					list.DrawToBitmap(painted, new Rectangle(Point.Empty, list.Size));
+					Assert.Contains(Enumerable.Range(0, list.Height).Select(y => painted.GetPixel(list.Columns[0].Width - 10, y).ToArgb()), argb => argb == Color.Red.ToArgb());
+				}
 				list.FocusedNode = list.Nodes[0];
 				typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new KeyEventArgs(Keys.Multiply) });
 				Assert.True(list.Nodes[0].Expanded);
