@@ -10,7 +10,6 @@ using torneTec.Common.Foundation.BasicDataStructures.Forest;
 using torneTec.Common.Foundation.BasicDataStructures.Property;
 using torneTec.Common.Foundation.FundamentalTypes;
 using torneTec.Common.Foundation.GUIDataStructures.Images;
-using torneTec.Common.Foundation.GUIDataStructures.Misc;
 using torneTec.Common.TreeView;
 
 static class Program
@@ -55,7 +54,6 @@ static class Program
 		filters.GetColumnFilterPropertyFunctor = filters.GetInheritFilterProperty(filters.GetFilterByRegularExpressionProperty);
 		filters.OriginalForest = forest;
 		filters.ApplyToTreeView(tV);
-		AdditionalControlData.SetAdditionalData(tV, "IndependentColumnFilters", filters);
 
 		DefaultViewController vC = (DefaultViewController)tV.ViewControllerMouse;
 		vC.ContextMenuFunctor = (sender, eA) => {

@@ -394,11 +394,18 @@ namespace torneTec.Tests
 				TreeView<Device>.AddMenuCommands(interpreter);
 				interpreter.AddInterpreterFunctor("Tree", node => t.View);
 				interpreter.AddInterpreterFunctor("NewMenu", node => new ContextMenuStrip());
+				IndependentColumnFilters<Device> filters = new IndependentColumnFilters<Device>();
+				filters.GetColumnFilterPropertyFunctor = filters.GetFilterByRegularExpressionProperty;
+				filters.OriginalForest = t.Forest;
+				filters.ApplyToTreeView(t.View);
+				filters.ColumnFilterProperty.SetterFunction.Apply(FTuple.Get(t.View.GetColumnImplementation(t.List.Columns[0]), (object)"a"));
+				AdditionalControlData.SetAdditionalData(t.View, "IndependentColumnFilters", filters);
 				XmlDocument script = new XmlDocument();
-				script.LoadXml("<TreeViewShowSelected><Tree Role='Sender'/><TreeViewRefresh Role='Menu'><Tree Role='Sender'/><NewMenu Role='Menu'/></TreeViewRefresh></TreeViewShowSelected>");
+				script.LoadXml("<TreeViewShowSelected><Tree Role='Sender'/><TreeViewChangeColumnFilters Role='Menu'><Tree Role='Sender'/>"
+					+ "<TreeViewRefresh Role='Menu'><Tree Role='Sender'/><NewMenu Role='Menu'/></TreeViewRefresh></TreeViewChangeColumnFilters></TreeViewShowSelected>");
 
 				using (ContextMenuStrip menu = (ContextMenuStrip)interpreter.Interpret(script.DocumentElement))
-					Assert.Equal(new[] { "Refresh", "Show Selected Items" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
+					Assert.Equal(new[] { "Refresh", "Clear Column Filters", "Show Selected Items" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
 			}
 		}
 
