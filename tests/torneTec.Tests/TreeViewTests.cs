@@ -70,10 +70,10 @@ namespace torneTec.Tests
 			return new Device { Name = name, Value = value, Kind = kind, Children = children.ToList() };
 		}
 
-		private static SimpleProperty<Device, object> Column(string caption, object type, Torne.Get get, Torne.Set set)
+		private static SimpleProperty<Device, object> Column(string caption, object type, Functor<Device, object> get, VoidFunctor<Device, object> set)
 		{
 			SimpleProperty<Device, object> p = new SimpleProperty<Device, object>();
-			p.SetGetterFunction(d => get(d));
+			p.SetGetterFunction(get);
 			p.SetSetterFunction(dv => { set(dv.First, dv.Second); return true; });
 			p.AdditionalInformationFunctor = name => name == "Caption" ? caption : name == "ValueType" ? type : null;
 			return p;
@@ -134,12 +134,6 @@ namespace torneTec.Tests
 			public CollectNodes(TreeListNodes nodes) { Add(nodes); }
 			private void Add(TreeListNodes nodes) { foreach (TreeListNode n in nodes) { All.Add(n); Add(n.Nodes); } }
 		}
-	}
-
-	public static class Torne
-	{
-		public delegate object Get(Device d);
-		public delegate void Set(Device d, object v);
 	}
 
 	[Collection("WinForms")]
