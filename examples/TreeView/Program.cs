@@ -55,6 +55,7 @@ static class Program
 		filters.OriginalForest = forest;
 		filters.ApplyToTreeView(tV);
 
+		tV.ViewControllerKey = new DefaultViewControllerKey<Device>();
 		DefaultViewController vC = (DefaultViewController)tV.ViewControllerMouse;
 		vC.ContextMenuFunctor = (sender, eA) => {
 			ContextMenuStrip menu = new ContextMenuStrip();
