@@ -49,7 +49,8 @@ static class Program
 	[STAThread]
 	static void Main(string[] args)
 	{
-		List<Device> top = Devices.Read(args.Length > 0 ? args[0] : "devices.txt");
+		string path = args.Length > 0 ? args[0] : "devices.txt";
+		List<Device> top = Devices.Read(path);
 
 		SimpleProperty<string, object> settings = SimpleProperty2<string, object>.CreateSimpleStorage();
 		string[] order = { "Vertical lines", "Horizontal lines", "Tall rows" };
@@ -72,7 +73,7 @@ static class Program
 		eTV.SetInitiallyExpanded(d => top.Contains(d));
 		eTV.Forest = Devices.Forest(top);
 
-		Form form = new Form { Text = "ExtendedTreeView: " + (args.Length > 0 ? args[0] : "devices.txt"), ClientSize = eTV.Size };
+		Form form = new Form { Text = "ExtendedTreeView: " + path, ClientSize = eTV.Size };
 		eTV.Dock = DockStyle.Fill;
 		form.Controls.Add(eTV);
 		Application.Run(form);

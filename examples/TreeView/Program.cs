@@ -26,7 +26,8 @@ static class Program
 	[STAThread]
 	static void Main(string[] args)
 	{
-		List<Device> top = Devices.Read(args.Length > 0 ? args[0] : "devices.txt");
+		string path = args.Length > 0 ? args[0] : "devices.txt";
+		List<Device> top = Devices.Read(path);
 		FunctorBasedForest<Device> forest = Devices.Forest(top);
 
 		TreeView<Device> tV = new TreeView<Device>();
@@ -71,7 +72,7 @@ static class Program
 			return menu;
 		};
 
-		Form form = new Form { Text = "TreeView: " + Path.GetFileName(args.Length > 0 ? args[0] : "devices.txt"), Size = new Size(520, 320) };
+		Form form = new Form { Text = "TreeView: " + Path.GetFileName(path), Size = new Size(520, 320) };
 		form.Controls.Add(tV);
 		Application.Run(form);
 	}

@@ -911,16 +911,8 @@ namespace DevExpress.XtraTreeList
 				int indent = n.Level * TreeLevelWidth;
 				if (n.HasChildren)
 					g.DrawString(n.Expanded ? "-" : "+", Font, SystemBrushes.ControlText, bounds.X + indent, bounds.Y + 2);
-				int left = bounds.X + indent + ButtonWidth;
-				foreach (KeyValuePair<object, int> image in new[] { new KeyValuePair<object, int>(StateImageList, n.StateImageIndex), new KeyValuePair<object, int>(SelectImageList, n.ImageIndex) })
-				{
-					ImageList list = image.Key as ImageList;
-					if (list == null)
-						continue;
-					if (image.Value >= 0 && image.Value < list.Images.Count)
-						g.DrawImage(list.Images[image.Value], left, bounds.Y + (bounds.Height - list.ImageSize.Height) / 2);
-					left += list.ImageSize.Width;
-				}
+				int left = PaintImage(g, StateImageList, n.StateImageIndex, bounds.X + indent + ButtonWidth, bounds);
+				left = PaintImage(g, SelectImageList, n.ImageIndex, left, bounds);
 				textBounds = new Rectangle(left, bounds.Y, Math.Max(0, bounds.Right - left), bounds.Height);
 			}
 			AppearanceObject appearance = new AppearanceObject();
@@ -938,6 +930,17 @@ namespace DevExpress.XtraTreeList
 					g.FillRectangle(b, textBounds);
 			Color fore = appearance.Options.UseForeColor ? appearance.ForeColor : Selection.Contains(n) ? SystemColors.HighlightText : ForeColor;
 			TextRenderer.DrawText(g, e.CellText, appearance.Font, textBounds, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+		}
+
+		/// <summary>Draws image index of the list at left when both are there; the list's image width is kept free even without one.</summary>
+		private static int PaintImage(Graphics g, object imageList, int index, int left, Rectangle bounds)
+		{
+			ImageList list = imageList as ImageList;
+			if (list == null)
+				return left;
+			if (index >= 0 && index < list.Images.Count)
+				g.DrawImage(list.Images[index], left, bounds.Y + (bounds.Height - list.ImageSize.Height) / 2);
+			return left + list.ImageSize.Width;
 		}
 
 		private RepositoryItem CellRepositoryItem(TreeListNode n, TreeListColumn c)

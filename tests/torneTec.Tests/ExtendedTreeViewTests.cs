@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using torneTec.Common.ExtendedTreeView;
@@ -83,9 +82,7 @@ namespace torneTec.Tests
 				eTV.RowAppearance = rows;
 				t.Form.Controls.Add(eTV);
 				eTV.BringToFront();
-				eTV.TreeView.Invalidate();
-				eTV.TreeView.Update();
-				Application.DoEvents();
+				DeviceTree.Pump(eTV.TreeView);
 
 				TreeList list = (TreeList)eTV.TreeView.TreeViewImplementation;
 				Assert.Equal(1, list.Columns.Count);
@@ -98,7 +95,7 @@ namespace torneTec.Tests
 					Assert.Contains(Enumerable.Range(0, list.Height).Select(y => painted.GetPixel(list.Columns[0].Width - 10, y).ToArgb()), argb => argb == Color.Red.ToArgb());
 				}
 				list.FocusedNode = list.Nodes[0];
-				typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new KeyEventArgs(Keys.Multiply) });
+				DeviceTree.Raise(list, "OnKeyDown", new KeyEventArgs(Keys.Multiply));
 				Assert.True(list.Nodes[0].Expanded);
 			}
 		}

@@ -98,8 +98,14 @@ namespace torneTec.Tests
 
 		public void Pump()
 		{
-			View.Invalidate();
-			View.Update();
+			Pump(View);
+		}
+
+		/// <summary>Repaints the view, which brings it up to date, and handles what is queued.</summary>
+		public static void Pump(Control view)
+		{
+			view.Invalidate();
+			view.Update();
 			Application.DoEvents();
 		}
 
@@ -116,10 +122,15 @@ namespace torneTec.Tests
 			throw new ArgumentException(name);
 		}
 
-		/// <summary>Raises a mouse or key event on the tree list as if the user had caused it.</summary>
 		public void Raise(string onEvent, EventArgs e)
 		{
-			typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(List, new object[] { e });
+			Raise(List, onEvent, e);
+		}
+
+		/// <summary>Raises a mouse or key event on the control as if the user had caused it.</summary>
+		public static void Raise(Control target, string onEvent, EventArgs e)
+		{
+			typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(target, new object[] { e });
 			Application.DoEvents();
 		}
 
