@@ -448,6 +448,13 @@ namespace DevExpress.XtraEditors
 
 		public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
+		/// <summary>The focus goes on to the text box, so typed keys reach it at once.</summary>
+		protected override void OnGotFocus(EventArgs e)
+		{
+			base.OnGotFocus(e);
+			m_TextBox.Focus();
+		}
+
 		protected override void UpdateText()
 		{
 			base.UpdateText();

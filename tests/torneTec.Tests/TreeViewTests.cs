@@ -217,12 +217,14 @@ namespace torneTec.Tests
 				foreach (string text in new[] { "130", "many" }) {
 					t.List.ShowEditor();
 					Assert.IsType<RepositoryItemSpinEdit>(t.List.ActiveEditor.Properties);
+					Assert.True(t.List.ActiveEditor.Controls[0].Focused);
 					t.List.ActiveEditor.Controls[0].Text = text;
 					t.List.CloseEditor();
 				}
 				Assert.NotNull(t.List.ActiveEditor);
 				t.List.CancelEditor();
 				Assert.Equal(130, t.Device("shoulder").Value);
+				Assert.Equal("130", t.Node("shoulder").GetDisplayText(t.List.Columns[1]));
 				Assert.Empty(reported);
 			}
 		}

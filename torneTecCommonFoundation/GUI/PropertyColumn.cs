@@ -5,7 +5,8 @@
  * "Width", "ValueType", ...). Without a "ValueType" entry a value's IType is that of its CLR type,
  * and "empty" for null. Text set or dropped as the value of a cell that holds no text is parsed by
  * the value's IType and refused when it does not parse; dropped data is taken as one value. The
- * column raises Changed whenever the property does.
+ * column raises Changed whenever the property does, and after a value is set through it, so a view
+ * drops the cells it holds of the column.
  */
 using System;
 using System.Collections.Generic;
@@ -26,13 +27,18 @@ namespace torneTec.Common.Foundation.GUIDataStructures.Column
 		{
 			m_Property = prop;
 			m_Property.Changed += delegate(object sender, PropertyChangedEventArgs<T, object> eA) {
-				VoidFunctor<object, ColumnChangedEventArgs<T>> h = Changed;
-				if (h != null)
-					h(this, new ColumnChangedEventArgs<T>(this));
+				RaiseChanged();
 			};
 		}
 
 		public event VoidFunctor<object, ColumnChangedEventArgs<T>> Changed;
+
+		private void RaiseChanged()
+		{
+			VoidFunctor<object, ColumnChangedEventArgs<T>> h = Changed;
+			if (h != null)
+				h(this, new ColumnChangedEventArgs<T>(this));
+		}
 
 		private object Info(string name)
 		{
@@ -81,7 +87,10 @@ namespace torneTec.Common.Foundation.GUIDataStructures.Column
 
 		public bool SetValue(T t, object v)
 		{
-			return IsEditable(t) && FromText(t, ref v) && m_Property.SetterFunction.Apply(FTuple.Get(t, v));
+			if (!(IsEditable(t) && FromText(t, ref v) && m_Property.SetterFunction.Apply(FTuple.Get(t, v))))
+				return false;
+			RaiseChanged();
+			return true;
 		}
 
 		/// <summary>
