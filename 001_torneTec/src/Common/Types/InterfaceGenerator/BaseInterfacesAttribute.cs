@@ -26,12 +26,12 @@ namespace torneTec.Common.Types.InterfaceGenerator
 
 		public BaseInterfacesAttribute(params System.Type[] dispatchBaseInterfaces)
 		{
-			// Only Type.Name is kept, without the namespace, so for System.IDisposable the stored
-			// entry is IDisposable.
+			// Type.FullName is kept, including the namespace, so for System.IDisposable the stored
+			// entry is System.IDisposable.
 			this.dispatchBaseInterfaces = new string[dispatchBaseInterfaces.Length];
 			for (int index = 0; index < dispatchBaseInterfaces.Length; index++)
 			{
-				this.dispatchBaseInterfaces[index] = dispatchBaseInterfaces[index].Name;
+				this.dispatchBaseInterfaces[index] = dispatchBaseInterfaces[index].FullName;
 			}
 		}
 
