@@ -23,7 +23,7 @@ namespace torneTec.PlatformManagement.Automation
       "torneTec.PlatformManagement.Automation.BaseTypes.Resources.EnumResources", "torneTec.InterfaceDefinitions.PlatformManagement.Automation4")]
     FixReducedIncompatibility = 0x00000001,
     /// <summary>IgnoreReducedIncompatibility</summary>
-    [LocalizableEnumDescription("IDS_ENUM_REDUCEDCOMPATIBILITY_BEHAVIOR_ABORT", 
+    [LocalizableEnumDescription("IDS_ENUM_REDUCEDCOMPATIBILITY_BEHAVIOR_IGNORE", 
       "torneTec.PlatformManagement.Automation.BaseTypes.Resources.EnumResources", "torneTec.InterfaceDefinitions.PlatformManagement.Automation4")]
     IgnoreReducedIncompatibility = 0x00000002
   }
