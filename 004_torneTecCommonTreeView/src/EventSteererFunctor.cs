@@ -67,7 +67,7 @@ namespace torneTec.Common.TreeView
             {
                 HelpEventArgs hEA = m_EventArgs as HelpEventArgs;
                 if (hEA != null)
-                    pt = hEA.MousePos;
+                    pt = m_TreeView.m_TreeList.PointToClient(hEA.MousePos);
             }
             if (pt == null)
                 pt = m_TreeView.m_TreeList.PointToClient(Control.MousePosition);
