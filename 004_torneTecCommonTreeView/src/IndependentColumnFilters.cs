@@ -423,11 +423,12 @@ namespace torneTec.Common.TreeView
 				createMainControl,
 				getResult);
 
-			Form f = DialogHelper.CreateModalDialog(simpleDialog);
-
-			// ShowDialog blocks until the dialog closes; the new value, if any, is stored by
-			// getResult.
-			f.ShowDialog();
+			using (Form f = DialogHelper.CreateModalDialog(simpleDialog))
+			{
+				// ShowDialog blocks until the dialog closes; the new value, if any, is stored by
+				// getResult.
+				f.ShowDialog();
+			}
 		}
 		#endregion
 
@@ -515,9 +516,16 @@ namespace torneTec.Common.TreeView
 				return null;
 			}
 
-			// Built once per filter value; an invalid pattern makes the Regex constructor throw
-			// ArgumentException here, during the rebuild.
-			Regex rE = new Regex(regEx);
+			// Built once per filter value; an invalid pattern means no filter for the column.
+			Regex rE;
+			try
+			{
+				rE = new Regex(regEx);
+			}
+			catch (ArgumentException)
+			{
+				return null;
+			}
 
 			Functor<T, bool> r =
 				delegate(T t)
