@@ -152,7 +152,7 @@ namespace torneTec.Common.TreeView {
         /// </summary>
         public override object Clone() {
             // Builds a new item over the same domain, whose constructor wires its own handlers.
-            return new RepositoryItemComboBoxForIType(m_Type);
+            return new RepositoryItemComboBoxForIType(m_Type, m_ListAppearanceFunctor);
         }
 
         #endregion
