@@ -112,19 +112,21 @@ namespace torneTec.Common.TreeView
         {
             // Default remains when the word matches none of the cases below.
             HorzAlignment alignmentInt = HorzAlignment.Default;
-            // Matching ignores case, so "Center" and "CENTER" both give Center. Only near, center
-            // and far are recognised, so a word like "left" keeps Default. A null alignment throws
+            // Matching ignores case, so "Center" and "CENTER" both give Center. Only left/near,
+            // center and right/far are recognised; any other word keeps Default. A null alignment throws
             // here.
             alignment = alignment.ToLower();
             switch(alignment)
             {
                 case "near":
+                case "left":
                     alignmentInt = HorzAlignment.Near;
                     break;
                 case "center":
                     alignmentInt = HorzAlignment.Center;
                     break;
                 case "far":
+                case "right":
                     alignmentInt = HorzAlignment.Far;
                     break;
             }
@@ -176,6 +178,7 @@ namespace torneTec.Common.TreeView
                     // rather than adding to it.
                     func(type, dlgFile.FileName);
                 }
+                dlgFile.Dispose();
 
             };
             return b;
@@ -228,6 +231,7 @@ namespace torneTec.Common.TreeView
                     object newVal = type.SetTypeAddElements(val, dlgFile.FileNames);
                     func(type, newVal);
                 }
+                dlgFile.Dispose();
 
             };
             return b;
