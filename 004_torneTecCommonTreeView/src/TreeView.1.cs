@@ -353,7 +353,7 @@ namespace torneTec.Common.TreeView {
 			}
 
 			public override string GetDisplayText(object columnID) {
-				return GetValue(columnID).ToString();
+				return Convert.ToString(GetValue(columnID));
 			}
 
 			/// <summary>
@@ -492,8 +492,8 @@ namespace torneTec.Common.TreeView {
 							TreeView<T>.TreeNode.AppendNode(tree, Nodes, o, tree.ID, Nodes, bE.Current);
 						}
 					}
-					tree.m_TreeList.EndUpdate();
 				} finally {
+					tree.m_TreeList.EndUpdate();
 					tree.Cursor = currentCursor;
 				}
 			}
@@ -736,7 +736,7 @@ namespace torneTec.Common.TreeView {
 			while((b = oE.MoveNext()) && tE.MoveNext()) {
 				T o = oE.Current;
 				TreeNode tN = (TreeNode)tE.Current;
-				T o1 = tN.Value;
+				T o1 = tN.OriginalValue;
 				bool areEqual = ValuesEqual(o, o1);
 				if(!areEqual) {
 					// Recorded once, before the first rebinding in this collection, so it captures
@@ -833,7 +833,7 @@ namespace torneTec.Common.TreeView {
 			foreach(TreeListNode tN in tNodes) {
 				if(tN.Expanded) {
 					TreeNode tN1 = (TreeNode)tN;
-					tD[tN1.Value] = CalculateOpenItemsDict(tN.Nodes);
+					tD[tN1.OriginalValue] = CalculateOpenItemsDict(tN.Nodes);
 				}
 			}
 			return tD;
@@ -862,10 +862,13 @@ namespace torneTec.Common.TreeView {
 
 				if(LevelledForest != null) {
 					m_TreeList.BeginUpdate();
-					using(GetForestTransaction()) {
-						DoSynchronize(LevelledForest.TopNodes, m_TreeList.Nodes);
+					try {
+						using(GetForestTransaction()) {
+							DoSynchronize(LevelledForest.TopNodes, m_TreeList.Nodes);
+						}
+					} finally {
+						m_TreeList.EndUpdate();
 					}
-					m_TreeList.EndUpdate();
 				}
 
 				TreeListNode tN0 = m_TreeList.FocusedNode;
@@ -1065,16 +1068,17 @@ namespace torneTec.Common.TreeView {
 					TreeNode tN = tlHIF.Node as TreeNode;
 					if(tN != null) {
 						RectangleF cR = gr.ClipBounds;
-						Pen p = new Pen(Color.Blue);
-						Rectangle b = tlHIF.Bounds;
-						if(dI.IsTrue) {
-							int y = b.Top;
-							gr.DrawLine(p, new Point((int)cR.Left, y), new Point((int)cR.Right, y));
-						} else if(dI.IsUnknown) {
-							// do nothing
-						} else {
-							int y = b.Bottom;
-							gr.DrawLine(p, new Point((int)cR.Left, y), new Point((int)cR.Right, y));
+						using(Pen p = new Pen(Color.Blue)) {
+							Rectangle b = tlHIF.Bounds;
+							if(dI.IsTrue) {
+								int y = b.Top;
+								gr.DrawLine(p, new Point((int)cR.Left, y), new Point((int)cR.Right, y));
+							} else if(dI.IsUnknown) {
+								// do nothing
+							} else {
+								int y = b.Bottom;
+								gr.DrawLine(p, new Point((int)cR.Left, y), new Point((int)cR.Right, y));
+							}
 						}
 					}
 				}
