@@ -750,7 +750,7 @@ namespace torneTec.Common.ExtendedTreeView
     void ResetTreeViewPosition()
     {
       treeView.Size = new Size(this.Width, this.Height);
-      treeView.Location = new Point(this.Left, this.Top);
+      treeView.Location = new Point(0, 0);
 
     }
 
@@ -809,6 +809,12 @@ namespace torneTec.Common.ExtendedTreeView
             viualizationModifierNamesList.Add(notUniqueString);
             visualizationNameList.Remove(notUniqueString);
           }
+          notUnique = false;
+          notUniqueViualizationModifierNamesList.Clear();
+        }
+        else
+        {
+          visualizationNameList.Remove(firstVisualizationModifierName);
           notUnique = false;
           notUniqueViualizationModifierNamesList.Clear();
         }
