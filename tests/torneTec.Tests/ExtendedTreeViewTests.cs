@@ -39,9 +39,9 @@ namespace torneTec.Tests
 		public void CreateLaysOutTheOrderedModifiersAndGathersTheRestIntoTheSettingsMenu()
 		{
 			SimpleProperty<string, object> settings = SimpleProperty2<string, object>.CreateSimpleStorage();
-			foreach (string name in new[] { "low", "high", "tied", "menu" })
+			foreach (string name in new[] { "low", "high", "tied", "menu", "" })
 				settings.SetterFunction.Apply(FTuple.Get(name, (object)name.Length));
-			Dictionary<string, int> rank = new Dictionary<string, int> { { "low", 1 }, { "high", 3 }, { "tied", 3 }, { "menu", 2 } };
+			Dictionary<string, int> rank = new Dictionary<string, int> { { "low", 1 }, { "high", 3 }, { "tied", 3 }, { "menu", 2 }, { "", 4 } };
 			ButtonSelector selector = new ButtonSelector { MenuOnly = new[] { "menu" } };
 
 			using (Form form = new Form()) {
@@ -62,6 +62,10 @@ namespace torneTec.Tests
 			}
 			using (ExtendedTreeView<Device> eTV = ExtendedTreeView<Device>.Create(settings, (s, name) => null, null))
 				Assert.Equal(0, eTV.TreeView.Top);
+			using (ExtendedTreeView<Device> eTV = new ExtendedTreeView<Device> { Location = new Point(30, 40) }) {
+				eTV.FinishInitialization();
+				Assert.Equal(Point.Empty, eTV.TreeView.Location);
+			}
 		}
 
 		[Fact]

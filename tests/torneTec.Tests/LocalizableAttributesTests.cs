@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Reflection;
 using torneTec.Common.PropertyGrid;
+using torneTec.PlatformManagement.Automation;
 using torneTec.Visualization.PropertyGrid;
 using Xunit;
 
@@ -49,6 +50,8 @@ namespace torneTec.Tests
 			Assert.Equal("Motion", speed.Category);
 			Assert.Equal(2, ((LocalizableCategoryAttribute)speed.Attributes[typeof(CategoryAttribute)]).SortOrder);
 			Assert.Equal("X axis", EnumText(Axis.X));
+			FieldInfo ignore = typeof(ReducedCompatibilityBehavior).GetField("IgnoreReducedIncompatibility");
+			Assert.Equal("IgnoreReducedIncompatibility", ignore.GetCustomAttribute<LocalizableEnumDescription>().DisplayName);
 		}
 
 		[Fact]

@@ -166,6 +166,8 @@ namespace torneTec.Tests
 
 				t.Node("belt").Expanded = true;
 				Assert.Equal(new[] { "arm", "shoulder", "gripper", "belt", "motor" }, t.Shown());
+				t.View.AddColumn(d => null, "Note");
+				Assert.Equal("", t.Node("arm").GetDisplayText(t.List.Columns[3]));
 			}
 		}
 
@@ -183,6 +185,15 @@ namespace torneTec.Tests
 
 				Assert.Equal(new[] { "belt", "arm", "wrist", "shoulder" }, t.Shown());
 				Assert.True(t.Node("arm").Expanded);
+
+				t.View.HierarchyElementConverterFunctor = d => DeviceTree.D(d.Name, d.Value, d.Kind);
+				t.Node("arm").Expanded = false;
+				t.Node("belt").Expanded = true;
+				t.Top.Reverse();
+				t.Forest.OnChanged(null);
+				t.View.ReSynchronize();
+				t.Pump();
+				Assert.True(t.Node("belt").Expanded);
 			}
 		}
 
@@ -290,6 +301,7 @@ namespace torneTec.Tests
 				filters.FlattenForest = true;
 				Assert.Equal(new[] { "arm", "shoulder", "encoder" }, filter("^enc"));
 				Assert.Equal(3, t.List.Nodes.Count);
+				Assert.Equal(new[] { "arm", "shoulder", "gripper", "belt" }, filter("("));
 				Assert.Equal(new[] { "arm", "shoulder", "gripper", "belt" }, filter(null));
 				Assert.Same(filters.DefaultCanFilterImage, t.View.ColumnFilterImageProperty.GetterFunction.Apply(name));
 			}
@@ -454,6 +466,9 @@ namespace torneTec.Tests
 				Bool3 below = Bool3.Unknown, follower = Bool3.Unknown;
 				Assert.True(((IDropOnDescription<Device>)query("AtPoint", new[] { "DropOnDescription" })).HasDropOn(ref onto, ref below, ref follower));
 				Assert.Equal("gripper", onto.Name);
+				t.Form.Location = new Point(50, 40);
+				Point s = t.List.PointToScreen(t.At("shoulder", 0));
+				Assert.Same(t.Device("shoulder"), EventSteererFunctor<Device>.Create(t.View, new HelpEventArgs(s))("AtPoint", null));
 			}
 		}
 	}
