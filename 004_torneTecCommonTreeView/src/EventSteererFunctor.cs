@@ -153,7 +153,7 @@ namespace torneTec.Common.TreeView
                             case "HitType":
                                 // Returns the name of the hit type enum member as a string, for
                                 // example Cell or Button.
-                                return ((HitInfoType)tlHit.HitInfoType).ToString();
+                                return tlHit.HitInfoType.ToString();
 
                             case "DropOnDescription":
                                 // Extra details are stored as named additional values: the raw hit

@@ -56,10 +56,10 @@ namespace torneTec.Common.ExtendedTreeView
     int menuItemCount;
 
     /// <summary>
-    /// Left edge for the next settings control; starts at 5 and moves right by each placed
-    /// control's width plus ControlSpace.
+    /// Left edge for the next settings control; starts at ControlSpace and moves right by each
+    /// placed control's width plus ControlSpace.
     /// </summary>
-    int controlXPosition = 5;
+    int controlXPosition = ControlSpace;
 
     /// <summary>
     /// Top of every settings control and of the menu panel; it is never changed, so all of them sit
@@ -865,7 +865,7 @@ namespace torneTec.Common.ExtendedTreeView
       mainMenu.ForeColor = this.ForeColor;
       // Placed at the x reached by controls created before the first menu-only name.
       mainPanel.Location = new Point(controlXPosition, controlYPosition);
-      mainPanel.Width = Convert.ToInt32(this.Width);
+      mainPanel.Width = this.Width;
       mainPanel.Height = Convert.ToInt32(maxSize.Height);
       this.Controls.Add(mainPanel);
       mainPanel.Controls.Add(mainMenu);
